@@ -16,7 +16,7 @@ public class AdmobInterstitial : MonoBehaviour
 	{
 		s_Controller = this;
 		jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
-		jo.Call("playintads", new object[] { InterUnit_Id });
+		jo.Call("playintads", InterUnit_Id);
 	}
 
 	public virtual void Update()
